@@ -146,6 +146,10 @@ namespace ReceiveEmail
 
                     // Lets the close event run, which clears janelaAberta and stops the loop.
                     Application.DoEvents();
+                    // Stays "0" when the loop breaks early or there are no messages, because the
+                    // break happens before this assignment; a message passed over by a continue
+                    // below still counts as reached.
+                    chegouAoFim = (i == messageCount) ? "1" : "0";
                     try
                     {
                         var message = pop3Client.GetMessage(i);
@@ -252,9 +256,6 @@ namespace ReceiveEmail
                         DefaultLogger.Log.LogError("NETRecMail (GetMessage): " + e.Message + "\r\nStack trace:\r\n" + e.StackTrace);
                     }
                     Thread.Sleep(1000);
-                    // Stays "0" when the loop breaks early or there are no messages, because the
-                    // break happens before this assignment.
-                    chegouAoFim = (i == messageCount) ? "1" : "0";
                 }
                 pop3Client.Disconnect();
                 // Result file is the XML path plus ".ini", written only when the whole session

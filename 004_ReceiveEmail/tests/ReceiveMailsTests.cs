@@ -72,8 +72,7 @@ namespace ReceiveEmail.Tests
 
             account.Run();
             Assert.Equal(new[] { "nova_" }, Kept(account));
-            Assert.Contains("Importar=0", File.ReadAllLines(account.Result));
-            Assert.Contains("Memorizar=0", File.ReadAllLines(account.Result));
+            Assert.Equal(new[] { "[Retorno]", "ChegouAoFim=1", "Importar=0", "Memorizar=0" }, File.ReadAllLines(account.Result));
         }
 
         [Fact]
