@@ -10,7 +10,7 @@ namespace ReceiveEmail.Tests
     /// </summary>
     public sealed class Account
     {
-        public Account(string tipo = "importacao", bool excluir = false, string id = "123-4", bool server = true)
+        public Account(string tipo = "importacao", bool excluir = false, bool server = true)
         {
             Folder = Path.Combine(Path.GetTempPath(), "receiveemail-tests", Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(Folder);
@@ -18,7 +18,7 @@ namespace ReceiveEmail.Tests
             Xml = Path.Combine(Folder, "account.xml");
             File.WriteAllText(Xml, "<conta>" + (server ? "<server>127.0.0.1</server>" : "") +
                 "<port>11010</port><ssl>false</ssl><login>fiscal</login><password>fiscal</password>" +
-                "<contas>1</contas><id>" + id + "</id><manual>false</manual><pc>" + Pc + "</pc><eml>" + Path.Combine(Folder, "eml") + "</eml>" +
+                "<contas>1</contas><id>123-4</id><manual>false</manual><pc>" + Pc + "</pc><eml>" + Path.Combine(Folder, "eml") + "</eml>" +
                 "<importardnx>true</importardnx><gravarlog>true</gravarlog><emaillog>" + Log + "</emaillog><tipo>" + tipo + "</tipo>" +
                 "<LerMensagensMarcadasComoLidas>true</LerMensagensMarcadasComoLidas><ExcluirMensagensDoServidor>" + excluir.ToString().ToLower() +
                 "</ExcluirMensagensDoServidor><DiasEmissaoMensagens>30</DiasEmissaoMensagens></conta>");

@@ -16,7 +16,7 @@ namespace OpenPop.Common.Logging
 
         public static void SetLog(ILog newLogger)
         {
-            Log = newLogger ?? throw new ArgumentNullException(nameof(newLogger));
+            Log = newLogger;
         }
 
         private sealed class ConsoleLogger : ILog

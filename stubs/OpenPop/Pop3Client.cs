@@ -1,12 +1,11 @@
 // Stand-in for OpenPop.NET's Pop3Client: the POP3 session that ReceiveEmail drives, handed on to
 // MailKit's Pop3Client. Messages are numbered from 1, as ReceiveEmail counts them.
-using System;
 using System.IO;
 using MailKit.Security;
 
 namespace OpenPop.Pop3
 {
-    public class Pop3Client : IDisposable
+    public class Pop3Client
     {
         private readonly MailKit.Net.Pop3.Pop3Client client = new MailKit.Net.Pop3.Pop3Client();
 
@@ -50,11 +49,6 @@ namespace OpenPop.Pop3
         public void Disconnect()
         {
             client.Disconnect(true);
-        }
-
-        public void Dispose()
-        {
-            client.Dispose();
         }
     }
 }
