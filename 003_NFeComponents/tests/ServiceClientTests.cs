@@ -15,12 +15,6 @@ namespace NFe.Components.Tests
 
         private readonly SoapServer server = new SoapServer();
 
-        public ServiceClientTests()
-        {
-            // The nfseWS address is empty until it is set before use.
-            Properties.Settings.Default["NFe_Components_PBotucatuSP_nfseWS"] = server.Url;
-        }
-
         public void Dispose() => server.Dispose();
 
         /// <summary>
@@ -53,7 +47,7 @@ namespace NFe.Components.Tests
         [Fact]
         public void NfseWS_AnswersBotucatuOperations()
         {
-            var client = new nfseWS();
+            var client = new nfseWS { Url = server.Url };
 
             Assert.Equal(Tuple.Create("GerarNfseRetorno", Lote), Read(client.gerarNfse(Lote)));
             Assert.Equal(Tuple.Create("ConsultarLoteRpsResposta", "<Protocolo>7</Protocolo>"), Read(client.consultarLoteRps("<Protocolo>7</Protocolo>")));

@@ -26,7 +26,7 @@ namespace NFe.Components.Properties {
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("http://localhost/nfseWS")]
         public string NFe_Components_PBotucatuSP_nfseWS {
             get {
                 return ((string)(this["NFe_Components_PBotucatuSP_nfseWS"]));
