@@ -1,7 +1,9 @@
 using Evvinor.MessageBroker.Primitives.Model.Chat;
 using Evvinor.MessageBroker.Primitives.Model.Group;
+using Evvinor.MessageBroker.Primitives.Model.Instance;
 using Evvinor.MessageBroker.Primitives.Model.Webhook.WhatsApp;
 using Newtonsoft.Json;
+using System;
 using Xunit;
 
 namespace Evvinor.MessageBroker.Primitives.Tests
@@ -35,10 +37,17 @@ namespace Evvinor.MessageBroker.Primitives.Tests
             Assert.Equal("superadmin", group.ParticipantsGroup[0].Admin);
 
             var found = JsonConvert.DeserializeObject<FindMessages>(
-                "{\"key\":{\"remoteJid\":\"5521@s.whatsapp.net\",\"fromMe\":true,\"id\":\"k1\"},\"status\":3}")!;
+                "{\"key\":{\"remoteJid\":\"5521@s.whatsapp.net\",\"fromMe\":true,\"id\":\"k1\",\"messageId\":\"m9\"},\"status\":3}")!;
 
             Assert.True(found.Key.FromMe);
             Assert.Equal("k1", found.Key.Id);
+            Assert.Equal("m9", found.Key.MessageId);
+
+            var instance = JsonConvert.DeserializeObject<InstanceResponse>(
+                "{\"name\":\"loja\",\"connectionstatus\":\"open\",\"deletedat\":null}")!;
+
+            Assert.Equal("open", instance.ConnectionStatus);
+            Assert.Equal(DateTime.MinValue, instance.DeletedAt);
         }
     }
 }

@@ -54,13 +54,12 @@ namespace Evvinor.MessageBroker.Primitives.Security
         /// <param name="certificate"></param>
         public static implicit operator X509Certificate2(Certificate certificate)
         {
-            // Each conversion builds a new X509Certificate2 from the raw bytes and password;
-            // MachineKeySet and PersistKeySet keep the private key in the machine store after the
-            // object is disposed, and Exportable lets the key be exported again.
+            // Each conversion builds a new X509Certificate2 from the raw bytes and password; the
+            // private key goes to the machine store only while the object lives, and Exportable
+            // lets the key be exported again.
             return new X509Certificate2(certificate.RawData,
                                         certificate.Password,
                                         X509KeyStorageFlags.MachineKeySet |
-                                        X509KeyStorageFlags.PersistKeySet |
                                         X509KeyStorageFlags.Exportable);
         }
 

@@ -52,10 +52,9 @@ namespace Evvinor.MessageBroker.Primitives.Model.Chat
         /// <summary>
         /// Gets or sets the message identifier.
         /// </summary>
-        [JsonProperty("messageIdd")]
+        [JsonProperty("messageId")]
         public string MessageId
         {
-            // The JSON key is spelled "messageIdd". Only a field with that exact key binds here.
             get;
             set;
         }

@@ -37,9 +37,9 @@ namespace Evvinor.MessageBroker.Primitives.Model.Instance
         public string? ExternalAttributes { get; set; }
 
         /// <summary>
-        /// A non-nullable DateTime, so when the key is missing it holds DateTime.MinValue.
+        /// A non-nullable DateTime, so when the key is missing or null it holds DateTime.MinValue.
         /// </summary>
-        [JsonProperty("deletedat")]
+        [JsonProperty("deletedat", NullValueHandling = NullValueHandling.Ignore)]
         public DateTime DeletedAt { get; set; }
 
         /// <summary>

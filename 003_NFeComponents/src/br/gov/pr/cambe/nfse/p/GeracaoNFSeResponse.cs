@@ -13,7 +13,7 @@ namespace NFe.Components.br.gov.pr.cambe.nfse.p {
         
         private MensagemRetorno[] listaMensagemRetornoField;
         
-        [System.Xml.Serialization.XmlElementAttribute("ListaDadosNFSeInfo", typeof(ListaDadosNFSeInfo))]
+        [System.Xml.Serialization.XmlArrayItemAttribute("DadosNFSe", IsNullable=false)]
         public DadosNFSeInfo[] ListaDadosNFSeInfo {
             get {
                 return this.listaDadosNFSeInfoField;
@@ -23,7 +23,7 @@ namespace NFe.Components.br.gov.pr.cambe.nfse.p {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute("ListaMensagemRetorno", typeof(ListaMensagemRetorno))]
+        [System.Xml.Serialization.XmlArrayItemAttribute("MensagemRetorno", IsNullable=false)]
         public MensagemRetorno[] ListaMensagemRetorno {
             get {
                 return this.listaMensagemRetornoField;
