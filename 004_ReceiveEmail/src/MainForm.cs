@@ -83,7 +83,7 @@ namespace ReceiveEmail
         {
             StringBuilder sb = new StringBuilder();
             for (int i = 0; i < text.Length; i++)
-                sb.Append(s_Accents[text[i]]);
+                sb.Append(text[i] < s_Accents.Length ? s_Accents[text[i]] : text[i]);
             return sb.ToString();
         }
         #endregion
@@ -301,7 +301,7 @@ namespace ReceiveEmail
 
             // Marker name keeps only the letters and digits of the Message-ID plus the send time,
             // e.g. "<ab.12@host>" sent 14:05:09 becomes msg-ab12host-14-05-09.ind.
-            arquivo = pasta + "\\msg-" + Regex.Replace(message.Headers.MessageId, "[^0-9a-zA-Z]", string.Empty) + "-" + message.Headers.DateSent.ToString("HH'-'mm'-'ss") + ".ind";
+            arquivo = pasta + "\\msg-" + Regex.Replace(message.Headers.MessageId ?? string.Empty, "[^0-9a-zA-Z]", string.Empty) + "-" + message.Headers.DateSent.ToString("HH'-'mm'-'ss") + ".ind";
 
             if (File.Exists(arquivo))
             {
@@ -449,11 +449,11 @@ namespace ReceiveEmail
 
             }
             string arq_eml = pastaEml + "\\" + DateTime.Now.ToString("yyyy-MM-dd_HH-mm-ss") + "_" + num.Next(999999) + ".eml";
-            // ASCII decoding turns every byte above 127 into '?' in the archived .eml.
-            var raw_message = Encoding.ASCII.GetString(message.RawMessage);
+            // Latin-1 maps each byte to one character and back, so the archived .eml keeps every byte.
+            var raw_message = Encoding.GetEncoding(28591).GetString(message.RawMessage);
             using (FileStream fileStream = File.Create(arq_eml))
             {
-                using (var writer = new StreamWriter(fileStream))
+                using (var writer = new StreamWriter(fileStream, Encoding.GetEncoding(28591)))
                 {
                     writer.Write(raw_message);
                 }

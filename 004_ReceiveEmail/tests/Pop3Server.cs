@@ -49,7 +49,7 @@ namespace ReceiveEmail.Tests
                 .Append("Message-ID: <" + id + "@fornecedor.example>\r\n")
                 .Append("MIME-Version: 1.0\r\n")
                 .Append("Content-Type: multipart/mixed; boundary=\"b\"\r\n\r\n")
-                .Append("--b\r\nContent-Type: text/plain\r\n\r\nSegue anexo.\r\n");
+                .Append("--b\r\nContent-Type: text/plain; charset=utf-8\r\nContent-Transfer-Encoding: 8bit\r\n\r\nSegue anexo do serviço.\r\n");
             foreach (var name in attachments)
             {
                 mail.Append("--b\r\nContent-Type: application/octet-stream\r\n")

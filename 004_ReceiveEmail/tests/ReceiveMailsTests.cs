@@ -19,7 +19,7 @@ namespace ReceiveEmail.Tests
         public void ReceivesAccountMail()
         {
             var account = new Account();
-            server.Drop("Nota fiscal 12", DateTime.Now, "nota 12.xml", "lote.zip");
+            server.Drop("Nota fiscal 12", DateTime.Now, "nota 12.xml", "lote.zip", "cópia – 12.xml");
 
             account.Run();
 
@@ -27,12 +27,15 @@ namespace ReceiveEmail.Tests
             Assert.EndsWith(".xml", xml);
             Assert.Equal("conteudo de nota 12.xml", File.ReadAllText(Path.Combine(account.Folder, xml)).Trim());
             Assert.Single(account.Files("pc\\importar\\lote_"));
+            Assert.Single(account.Files("pc\\memorizar\\copia  12_"));
             var control = File.ReadAllText(Path.Combine(account.Folder, Assert.Single(account.Files("pc\\memorizar\\controle\\nota 12_"))));
             Assert.Contains("[Arquivo]", control);
             Assert.Contains("Origem=Recebido por e-mail", control);
             Assert.Contains("Remetente=\"Fornecedor\" <nfe@fornecedor.example>", control);
             Assert.Contains("Data=", control);
-            Assert.Contains("Subject: Nota fiscal 12", File.ReadAllText(Path.Combine(account.Folder, Assert.Single(account.Files("eml\\")))));
+            var eml = File.ReadAllText(Path.Combine(account.Folder, Assert.Single(account.Files("eml\\"))));
+            Assert.Contains("Subject: Nota fiscal 12", eml);
+            Assert.Contains("Segue anexo do serviço.", eml);
             Assert.Equal(new[] { "[Retorno]", "ChegouAoFim=1", "Importar=1", "Memorizar=1" }, File.ReadAllLines(account.Result));
             Assert.Contains("Anexo: nota 12.xml", File.ReadAllText(account.Log));
             Assert.Equal(1, server.Count);
