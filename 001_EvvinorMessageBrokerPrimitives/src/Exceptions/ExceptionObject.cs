@@ -157,7 +157,7 @@ namespace Evvinor.MessageBroker.Primitives.Exceptions
                 var jProperty = jsonToken as JProperty;
 
                 // A property becomes "name:value". For example, {"Field":["bad"]} yields
-                // "Field:bad" once the brackets are stripped.
+                // "Field:  \"bad\"" once the brackets and line breaks are stripped.
                 addAsString($"{jProperty!.Name}:{jProperty!.Last}");
 
                 return;

@@ -49,7 +49,7 @@ namespace Evvinor.MessageBroker.Primitives.Security
         /// </summary>
         public string UsernameOrClientId { get; set; }
 
-        #endregion Public Obkects
+        #endregion Public Objects
 
         #region Public Methods
 

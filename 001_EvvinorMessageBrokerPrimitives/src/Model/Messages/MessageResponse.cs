@@ -34,7 +34,7 @@ namespace Evvinor.MessageBroker.Primitives.Model.Messages
             StatusCode = statusCode;
         }
         #endregion
-        #region Operator overloads
+        #region Explicit Interface Implementations
 
         /// <summary>
         /// <inheritdoc cref="IMessageResponse.Publisher"/>
